@@ -99,9 +99,9 @@ namespace MiniPiano
             Label Control;
             Control = GetLabelControl(number);
 
-            // Only white keys are 120 high (black ones are 76), so height tells which colour to
-            // restore after the gray highlight.
-            if (Control.Height == 120)
+            // Only white keys have ControlText text (black ones have White), so the text colour
+            // tells which colour to restore after the gray highlight.
+            if (Control.ForeColor == SystemColors.ControlText)
                 Control.BackColor = Color.White;
             else
                 Control.BackColor = Color.Black;
