@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 
@@ -9,15 +10,15 @@ namespace MiniPiano
 
         private static int octave = 4;
         private static int instrument = 0;
-        private static int hMidiOut;
+        private static IntPtr hMidiOut;
         private static int volume = 120;
         private delegate void MidiCallback(int handle, int msg, int instance, int param1, int param2);
         [DllImport("winmm.dll")]
-        private static extern int midiOutOpen(ref int hMidiOut, int deviceID, MidiCallback proc, int instance, int flags);
+        private static extern int midiOutOpen(ref IntPtr hMidiOut, int deviceID, MidiCallback proc, int instance, int flags);
         [DllImport("winmm.dll")]
-        private static extern long midiOutClose(int hMidiOut);
+        private static extern long midiOutClose(IntPtr hMidiOut);
         [DllImport("winmm.dll")]
-        private static extern int midiOutShortMsg(int hMidiOut, int message);
+        private static extern int midiOutShortMsg(IntPtr hMidiOut, int message);
 
 
 

@@ -1,6 +1,7 @@
 /* Stand-in for winmm.dll, the Windows MIDI output device: it plays no sound.
    Built as libwinmm.so, it holds only the three calls that MIDI_Notes imports and writes
-   one line per call to standard error, or appends it to the file named in MIDI_OUT_LOG. */
+   one line per call to standard error, or appends it to the file named in MIDI_OUT_LOG.
+   As in winmm, the handle is pointer-sized: here the address of the one open device. */
 #include <stdarg.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -19,21 +20,33 @@ static void log_line(const char *format, ...)
         fclose(out);
 }
 
-int midiOutOpen(int *hMidiOut, int deviceID, void *proc, int instance, int flags)
+static int device;
+
+static int invalid_handle(const char *call)
 {
-    *hMidiOut = 1;
+    log_line("%s invalid handle\n", call);
+    return 5; /* MMSYSERR_INVALHANDLE */
+}
+
+int midiOutOpen(void **hMidiOut, int deviceID, void *proc, int instance, int flags)
+{
+    *hMidiOut = &device;
     log_line("midiOutOpen %d\n", deviceID);
     return 0;
 }
 
-int midiOutShortMsg(int hMidiOut, int message)
+int midiOutShortMsg(void *hMidiOut, int message)
 {
+    if (hMidiOut != &device)
+        return invalid_handle("midiOutShortMsg");
     log_line("midiOutShortMsg %X %d %d\n", message & 0xFF, (message >> 8) & 0xFF, (message >> 16) & 0xFF);
     return 0;
 }
 
-long midiOutClose(int hMidiOut)
+long midiOutClose(void *hMidiOut)
 {
-    log_line("midiOutClose %d\n", hMidiOut);
+    if (hMidiOut != &device)
+        return invalid_handle("midiOutClose");
+    log_line("midiOutClose\n");
     return 0;
 }

@@ -177,7 +177,7 @@ namespace MiniPiano.Tests
         {
             Sent();
             form.Close();
-            Assert.Equal(new[] { "midiOutClose 1" }, Sent());
+            Assert.Equal(new[] { "midiOutClose" }, Sent());
         }
     }
 }
