@@ -65,7 +65,7 @@ namespace MiniPiano
         {
             // Device ID -1 selects the default MIDI output. The returned handle is stored for
             // every later call, so Open must run before notes are sent.
-            midiOutOpen(ref hMidiOut, (int)-1, null, 0, 0);
+            midiOutOpen(ref hMidiOut, -1, null, 0, 0);
         }
 
         private static void SendMIDIMessage(int byte1, int byte2, int byte3)
