@@ -17,11 +17,11 @@ namespace MiniPiano
             base.Dispose(disposing);
         }
 
-        #region "Component Builder Code"
+        #region "Windows Form Designer generated code"
 
         /// <summary>
-        /// This method is required to support the Component Builder.
-        /// Use the code editor to modify the code of this method.
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent()
         {
